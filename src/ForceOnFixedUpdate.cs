@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class ForceOnFixedUpdate : MonoBehaviour
 {
+    public Vector3 v3Force;
+
     /// <summary>
     /// Runs once per physics step, so the added v3Force scales with the fixed timestep rate, not
     /// with frame rate.

@@ -7,6 +7,10 @@ using UnityEngine;
 /// </summary>
 public partial class KeyboardThrust : MonoBehaviour
 {
+    public Vector3 v3Force;
+    public KeyCode KeyPositive;
+    public KeyCode KeyNegative;
+
     void FixedUpdate()
     {
         // Both keys are checked independently; holding both adds then subtracts v3Force, leaving

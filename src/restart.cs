@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class restart : MonoBehaviour
 {
+    public KeyCode keyRestart;
+
     void Update()
     {
         // GetKey stays true while held, so LoadScene is requested every frame until release.
