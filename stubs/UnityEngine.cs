@@ -22,7 +22,7 @@ namespace UnityEngine
 
     public class MonoBehaviour
     {
-        public List<object> gameObject = [];
+        public List<object> gameObject;
 
         public T GetComponent<T>() => gameObject.OfType<T>().First();
     }
