@@ -2,7 +2,7 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-// Does the engine's part: builds scene "Main", then runs one frame for each line of input.
+// Does the engine's part: builds scene "Main", then runs a frame per input line.
 List<object> components = [];
 SceneManager.build = sceneName =>
 {
@@ -22,6 +22,7 @@ SceneManager.build = sceneName =>
 SceneManager.LoadScene("Main");
 while (Console.ReadLine() is string line)
 {
+    Input.last = Input.keys;
     Input.keys = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     Send("FixedUpdate");
     Send("Update");

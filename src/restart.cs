@@ -7,8 +7,7 @@ public partial class restart : MonoBehaviour
 
     void Update()
     {
-        // GetKey stays true while held, so LoadScene is requested every frame until release.
-        if (Input.GetKey(keyRestart))
+        if (Input.GetKeyDown(keyRestart))
         {
             SceneManager.LoadScene(SceneManager.GetActiveScene().name);
         }

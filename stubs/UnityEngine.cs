@@ -6,9 +6,10 @@ namespace UnityEngine
 {
     public static class Input
     {
-        public static string[] keys = [];
+        public static string[] keys = [], last = [];
 
         public static bool GetKey(KeyCode key) => keys.Contains(key.ToString());
+        public static bool GetKeyDown(KeyCode key) => GetKey(key) && !last.Contains(key.ToString());
     }
 
     public class Collision
@@ -39,7 +40,7 @@ namespace UnityEngine.SceneManagement
     {
         static Scene active;
 
-        // Set by the host: builds the named scene's objects anew.
+        // Set by the host: builds the named scene anew.
         public static Action<string> build;
 
         public static Scene GetActiveScene() => active;
