@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ForceOnFixedUpdate : MonoBehaviour
+public class ForceOnFixedUpdate : MonoBehaviour
 {
     public Vector3 v3Force;
 

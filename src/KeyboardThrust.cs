@@ -5,7 +5,7 @@ using UnityEngine;
 /// when KeyPositive is pressed and substracts
 /// it when KeyNegative is pressed.
 /// </summary>
-public partial class KeyboardThrust : MonoBehaviour
+public class KeyboardThrust : MonoBehaviour
 {
     public Vector3 v3Force;
     public KeyCode KeyPositive;

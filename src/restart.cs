@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public partial class restart : MonoBehaviour
+public class restart : MonoBehaviour
 {
     public KeyCode keyRestart;
 
